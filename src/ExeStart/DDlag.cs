@@ -81,8 +81,9 @@ namespace ExeStart
 
             for (i = 0; i < 100; i++)
             {
-                // The element number is i*4+1, so the loop reads elements 1, 5, 9, and so on.
-                var lagerXmlName = "_LAG." + cKz.Trim() + "." + ((i * 4) + 1);
+                // The element number is i*7+1, so the loop reads column 1 of each row: elements 1,
+                // 8, 15, and so on.
+                var lagerXmlName = "_LAG." + cKz.Trim() + "." + ((i * 7) + 1);
                 var lagerValue = VFPToolkit.Strings.StrExtract(AppGlob.VfpDotNetXml_Lag, "<" + lagerXmlName + ">", "</" + lagerXmlName + ">", 1, 1);
 
                 if (lagerValue == "")

@@ -81,9 +81,9 @@ namespace ExeStart
             DDcbxList ocbx = new DDcbxList();
             cKz = cKz.ToUpper();
             var i = 0;
-            // Entries are numbered from 0 and read until the first empty one, so a gap ends the
+            // Entries are numbered from 1 and read until the first empty one, so a gap ends the
             // list early; at most 100 entries are taken.
-            for (i = 0; i < 100; i++)
+            for (i = 1; i <= 100; i++)
             {
                 var ctag = "_WAEH." + cKz.Trim() + "." + i;
                 var cval = StrExtract(AppGlob.VfpDotNetXml_Waeh, "<" + ctag + ">", "</" + ctag + ">");
