@@ -82,15 +82,12 @@ namespace Example
 
         private static void CallClient()
         {
-            // The host sets MentionSettings again before every call, as Client decodes it in place.
+            // The host sets MentionSettings once and makes all its calls on the same Client.
             string settings = Convert.ToBase64String(Encoding.UTF8.GetBytes("Benutzer=" + DDdspath._dWorkStation));
             var client = new dnWin32.Client { MentionSettings = settings };
             Console.WriteLine("Client.DoNetForm: " + client.DoNetForm("frmKunden", "#NETDIALOG#", "4711"));
-            client.MentionSettings = settings;
             Console.WriteLine("Client.DoNetAnalyticForm: '" + client.DoNetAnalyticForm("frmUmsatz", "2026") + "'");
-            client.MentionSettings = settings;
             Console.WriteLine("Client.GetQRCode: " + client.GetQRCode(Convert.ToBase64String(Encoding.UTF8.GetBytes("Kunde 4711"))));
-            client.MentionSettings = settings;
             Console.WriteLine("Client.GetMentionAssemblyInfo:" + Environment.NewLine + client.GetMentionAssemblyInfo());
             Console.WriteLine("Client.Name: " + client.Name + ", Version: " + client.Version + ", dnMentionPath: " + client.dnMentionPath);
             Console.WriteLine("Client.DoNetForm without MentionSettings: " + new dnWin32.Client().DoNetForm("frmKunden", "", "4711"));

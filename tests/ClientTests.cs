@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using dnWin32;
@@ -14,6 +15,25 @@ namespace Tests
             var client = new Client { MentionSettings = "Benutzer=WS01" };
             Assert.Equal("frmKunden|True|4711|Benutzer=WS01", client.DoNetForm("frmKunden", "#NETDIALOG#", "4711"));
             Assert.Equal("frmKunden|False|4711|Benutzer=WS01", client.DoNetForm("frmKunden", "#netdialog#", "4711"));
+        }
+
+        [Fact]
+        public void FormCalls_OutsideUnitTests_DecodeMentionSettingsOnEveryCall()
+        {
+            // A domain without xunit runs Client as the host does, loading dnForm from dnMention.
+            Directory.CreateDirectory("dnMention");
+            File.Copy("dnForm.dll", Path.Combine("dnMention", "dnForm.dll"), true);
+            AppDomain host = AppDomain.CreateDomain("Host", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                host.DoCallBack(Host.CallTwice);
+                Assert.Equal("frmKunden|False|1|Benutzer=WS01", host.GetData("first"));
+                Assert.Equal("frmKunden|False|2|Benutzer=WS01", host.GetData("second"));
+            }
+            finally
+            {
+                AppDomain.Unload(host);
+            }
         }
 
         [Fact]
@@ -35,6 +55,19 @@ namespace Tests
         public void GetMentionAssemblyInfo_NamesDnForm()
         {
             Assert.Contains("dnForm 1.0.0.0", new Client().GetMentionAssemblyInfo());
+        }
+    }
+
+    /// <summary>
+    /// Outside the test class, so the host domain loads no xunit.
+    /// </summary>
+    public static class Host
+    {
+        public static void CallTwice()
+        {
+            var client = new Client { MentionSettings = Convert.ToBase64String(Encoding.UTF8.GetBytes("Benutzer=WS01")) };
+            AppDomain.CurrentDomain.SetData("first", client.DoNetForm("frmKunden", "", "1"));
+            AppDomain.CurrentDomain.SetData("second", client.DoNetForm("frmKunden", "", "2"));
         }
     }
 }

@@ -1,8 +1,5 @@
 using System.IO;
 using ExeStart;
-using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {

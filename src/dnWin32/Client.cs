@@ -248,6 +248,7 @@ namespace dnWin32
         private Type GetFormRequestHandlerType()
         {
             string basePath = "dnForm.dll";
+            string settings = MentionSettings;
 
             if (!_isUnitTestRunning)
             {
@@ -258,14 +259,13 @@ namespace dnWin32
                 if (string.IsNullOrWhiteSpace(MentionSettings))
                     throw new ArgumentNullException("MentionSettings wurden nicht gesetzt!");
 
-                // Decodes MentionSettings in place from Base64 to text. A second call in the same
-                // instance decodes the already decoded value again. That only works if the text is
-                // itself valid Base64; otherwise the call fails with a FormatException.
+                // Decodes MentionSettings from Base64 to text for this call only. MentionSettings
+                // keeps its Base64 value, so every call on the same instance decodes it afresh.
                 using (MemoryStream msTempStream = new MemoryStream(Convert.FromBase64String(MentionSettings)))
                 {
                     using (StreamReader sReader = new StreamReader(msTempStream))
                     {
-                        MentionSettings = sReader.ReadToEnd();
+                        settings = sReader.ReadToEnd();
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace dnWin32
             // setup Init does must act beyond this instance for the caller to benefit.
             var instance = Activator.CreateInstance(type);
 
-            method.Invoke(instance, new object[] { MentionSettings });
+            method.Invoke(instance, new object[] { settings });
 
             return type;
         }
