@@ -218,7 +218,8 @@ namespace dnWin32
         {
             LogException(ex);
 
-            return _errorIndicator + " " + ex.Message;
+            // Invoke wraps what the handler throws, so the message comes from the real cause.
+            return _errorIndicator + " " + ((ex as TargetInvocationException)?.InnerException ?? ex).Message;
         }
 
         /// <summary>
@@ -226,8 +227,9 @@ namespace dnWin32
         /// </summary>
         private void Init()
         {
-            // Removing before adding keeps exactly one subscription of each handler, even though
-            // every public call runs Init. Removing a handler that is not subscribed does nothing.
+            // The handlers are static, so removing before adding keeps exactly one subscription of
+            // each per process, however many Client objects run Init. Removing a handler that is
+            // not subscribed does nothing.
             AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
             AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
@@ -297,7 +299,7 @@ namespace dnWin32
         /// <summary>
         /// Finds the necessary Assemblies
         /// </summary>
-        private Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
+        private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
             string[] basePath = args.Name.Split(new char[] { ',' });
 
@@ -339,7 +341,7 @@ namespace dnWin32
         /// <param name="sender">the sender</param>
         /// <param name="e">the event arguments containing the Exception Object</param>
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-        private void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
             // ExceptionObject can be a non-Exception object thrown by other languages. Such
             // objects are not logged.
@@ -356,7 +358,7 @@ namespace dnWin32
         /// Exception to log (always a top level exception not derived from an inner exception)
         /// </param>
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-        private void LogException(Exception ex)
+        private static void LogException(Exception ex)
         {
             string err = ex.Message;
 
