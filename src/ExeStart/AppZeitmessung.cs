@@ -24,7 +24,7 @@ namespace ExeStart
             if (String.IsNullOrEmpty(id))
                 return;
                 
-            // Start, Stop and the dictionary share this lock; ToString reads without it.
+            // Start, Stop and ToString share this lock on the dictionary.
             lock (_messDic)
             {
                 if (_messDic.TryGetValue(id.ToLower(), out var zeitmessungList))
@@ -47,8 +47,8 @@ namespace ExeStart
         }
 
         /// <summary>
-        /// Adds the stopwatch's time to Ms and increments Count; Stop without a matching Start is
-        /// ignored.
+        /// Adds the stopwatch's time to Ms and increments Count; Stop without a matching Start, or a
+        /// second Stop after it, is ignored.
         /// </summary>
         public static void Stop(string id, [CallerMemberName] string placement = "")
         {
@@ -60,7 +60,8 @@ namespace ExeStart
                 if (_messDic.TryGetValue(id.ToLower(), out var zeitmessungList))
                 {
                     var zm = zeitmessungList.FirstOrDefault(PredicatePlacement(placement));
-                    if (zm != null)
+                    // A stopped stopwatch means no Start since the last Stop, so that Stop is ignored.
+                    if (zm != null && zm.Stopwatch.IsRunning)
                     {
                         zm.Stopwatch.Stop();
                         // ElapsedMilliseconds is the time since the last Restart, so two
@@ -79,16 +80,19 @@ namespace ExeStart
         public static string ToString()
         {
             var sb = new StringBuilder();
-            foreach (var c in _messDic)
+            lock (_messDic)
             {
-                sb.AppendLine("Ladezeiten von " + c.Key + ":");
-                foreach (var z in c.Value)
+                foreach (var c in _messDic)
                 {
-                    sb.AppendLine(String.Format("{0}: {1}ms Anzahl:{2}{3}",
-                    z.Placement, z.Ms, z.Count, z.Count > 1 ? " ~~ " + (z.Ms / z.Count).ToString() + "ms" : String.Empty));
-                }
+                    sb.AppendLine("Ladezeiten von " + c.Key + ":");
+                    foreach (var z in c.Value)
+                    {
+                        sb.AppendLine(String.Format("{0}: {1}ms Anzahl:{2}{3}",
+                        z.Placement, z.Ms, z.Count, z.Count > 1 ? " ~~ " + (z.Ms / z.Count).ToString() + "ms" : String.Empty));
+                    }
 
-                sb.AppendLine(Environment.NewLine);
+                    sb.AppendLine(Environment.NewLine);
+                }
             }
 
             return sb.ToString();
