@@ -77,9 +77,8 @@ namespace ExeStart
             }
 
             cKz = cKz.ToUpper();
-            int i;
 
-            for (i = 0; i < 100; i++)
+            for (int i = 0; i < 100; i++)
             {
                 // The element number is i*7+1, so the loop reads column 1 of each row: elements 1,
                 // 8, 15, and so on.

@@ -80,16 +80,15 @@ namespace ExeStart
         {
             DDcbxList ocbx = new DDcbxList();
             cKz = cKz.ToUpper();
-            var i = 0;
             // Entries are numbered from 1 and read until the first empty one, so a gap ends the
             // list early; at most 100 entries are taken.
-            for (i = 1; i <= 100; i++)
+            for (var i = 1; i <= 100; i++)
             {
                 var ctag = "_WAEH." + cKz.Trim() + "." + i;
                 var cval = StrExtract(AppGlob.VfpDotNetXml_Waeh, "<" + ctag + ">", "</" + ctag + ">");
                 // An entry whose stored value is empty cannot be told apart from a missing one and
                 // also stops the list.
-                if (!(cval != ""))
+                if (cval == "")
                 {
                     break;
                 }
