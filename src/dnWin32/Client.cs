@@ -87,7 +87,7 @@ namespace dnWin32
                 // getter throws because it has no catch.
                 var assemblyPath = Assembly.UnsafeLoadFrom(basePath).Location;
 
-                return (Path.GetDirectoryName(assemblyPath));
+                return Path.GetDirectoryName(assemblyPath);
             }
         }
         #endregion
@@ -115,7 +115,7 @@ namespace dnWin32
                 // The RequestHandler overload is chosen by its exact signature (string, bool,
                 // string). Changing these types makes GetMethod return null, and the call then
                 // fails inside the catch.
-                var parameters = new object[] { formName, (dialogFlag == _dialogIndicator) ? true : false, parameter };
+                var parameters = new object[] { formName, dialogFlag == _dialogIndicator, parameter };
                 return getform.Invoke(instance, parameters) as string;
             }
             catch (Exception ex)
@@ -301,12 +301,12 @@ namespace dnWin32
         /// </summary>
         private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
-            string[] basePath = args.Name.Split(new char[] { ',' });
+            string[] assemblyNameParts = args.Name.Split(new char[] { ',' });
 
             //ignore i.e. *.resources.dll
-            if (basePath[0].EndsWith(".resources", StringComparison.OrdinalIgnoreCase))
+            if (assemblyNameParts[0].EndsWith(".resources", StringComparison.OrdinalIgnoreCase))
             {
-                _log.Debug("assembly " + basePath[0] + " will not be loaded!");
+                _log.Debug("assembly " + assemblyNameParts[0] + " will not be loaded!");
 
                 // Returning null lets the runtime fall back to the neutral resources instead of
                 // throwing because a satellite file is missing.
@@ -324,9 +324,7 @@ namespace dnWin32
                 return loadedAssembly;
             }
 
-            // ToLower applies only to the ".dll" literal. The simple name keeps its case, so for
-            // example "dnForm" becomes "dnForm.dll".
-            var assemblyname = basePath[0] + ".dll".ToLower();
+            var assemblyname = assemblyNameParts[0] + ".dll";
 
             var fileNameWithPath = _isUnitTestRunning ? assemblyname : Path.Combine(".\\", _assemblyFolder, assemblyname);
 
